@@ -36,26 +36,26 @@ public class TextureInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extensions));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extensions));
+			IntPtr storedPointer = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Object result;
 			// A zero pointer in the field maps to null.
-			if (intPtr2 == IntPtr.Zero)
+			if (storedPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Object>(storedPointer);
 			}
 			return result;
 		}
         set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native collector aware of the stored reference. A null
 			// value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extensions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extensions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -63,23 +63,23 @@ public class TextureInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extras));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extras));
+			IntPtr storedPointer = *(IntPtr*)(void*)fieldAddress;
 			Il2CppSystem.Object result;
-			if (intPtr2 == IntPtr.Zero)
+			if (storedPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Object>(storedPointer);
 			}
 			return result;
 		}
         set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extras)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(TextureInfo.NativeFieldInfoPtr_Extras)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
