@@ -37,7 +37,7 @@ public class ShadingShiftTextureInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShadingShiftTextureInfo.NativeFieldInfoPtr_Extensions));
-			IntPtr storedPointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr storedPointer = *(IntPtr*)fieldAddress;
 			Il2CppSystem.Object result;
 			// A zero pointer in the field is returned as null instead of as a wrapper.
 			if (storedPointer == IntPtr.Zero)
@@ -55,7 +55,7 @@ public class ShadingShiftTextureInfo : Il2CppSystem.Object
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference stores go through the GC write barrier so the native collector tracks
 			// them. Null stores a zero pointer, which reads back as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ShadingShiftTextureInfo.NativeFieldInfoPtr_Extensions)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ShadingShiftTextureInfo.NativeFieldInfoPtr_Extensions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -64,7 +64,7 @@ public class ShadingShiftTextureInfo : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShadingShiftTextureInfo.NativeFieldInfoPtr_Extras));
-			IntPtr storedPointer = *(IntPtr*)(void*)fieldAddress;
+			IntPtr storedPointer = *(IntPtr*)fieldAddress;
 			Il2CppSystem.Object result;
 			if (storedPointer == IntPtr.Zero)
 			{
@@ -79,7 +79,7 @@ public class ShadingShiftTextureInfo : Il2CppSystem.Object
         set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ShadingShiftTextureInfo.NativeFieldInfoPtr_Extras)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ShadingShiftTextureInfo.NativeFieldInfoPtr_Extras)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
